@@ -1,0 +1,16 @@
+using eGO.Common.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using eGO.Common.Validation.ValidationRules.Multi;
+using eGO.Common.Validation.ValidationRules.Single;
+using eGO.Common.Validation.ValidationRules.Common;
+using eGO.Common.Validation.ValidationTypeClasses;
+
+namespace eGO.ValidationTypes.FormVersion.v210
+{
+    [HasSelfValidation]
+    public partial class Vyhlasenie : ValidationSectionBase
+    {
+        public string chVyhlasenie { get { return this._chVyhlasenie; } set { this._chVyhlasenie = value; } }
+    }
+}
