@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _PoleNadpis;
+
         public string PoleNadpis { get { return this._PoleNadpis; } set { this._PoleNadpis = value; } }
     }
 }

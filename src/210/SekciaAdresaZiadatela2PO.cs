@@ -12,6 +12,21 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaAdresaZiadatela2PO : ValidationSectionBase
     {
+        private string _Ulica2PO;
+        private string _Stat2PO;
+        private string _PSC2PO;
+        private string _Stat2POItemName;
+        private string _Okres2PO;
+        private string _Okres2PONonCodeList;
+        private string _Okres2POItemName;
+        private string _Obec2PO;
+        private List<SekciaCislo2PO> _SekciaCislo2PO;
+        private string _Obec2PONonCodeList;
+        private string _Obec2POItemName;
+        private string _Kraj2PO;
+        private string _Kraj2PONonCodeList;
+        private string _Kraj2POItemName;
+
         public string Ulica2PO { get { return this._Ulica2PO; } set { this._Ulica2PO = value; } }
 	
 		public string Stat2PO { get { return this._Stat2PO; } set { this._Stat2PO = value; } }

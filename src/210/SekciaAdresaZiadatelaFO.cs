@@ -12,6 +12,21 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaAdresaZiadatelaFO : ValidationSectionBase
     {
+        private string _UlicaFO;
+        private string _PSCFO;
+        private string _StatFO;
+        private string _StatFOItemName;
+        private string _OkresFO;
+        private string _OkresFONonCodeList;
+        private string _OkresFOItemName;
+        private string _ObecFO;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _ObecFONonCodeList;
+        private string _ObecFOItemName;
+        private string _KrajFO;
+        private string _KrajFONonCodeList;
+        private string _KrajFOItemName;
+
         public string UlicaFO { get { return this._UlicaFO; } set { this._UlicaFO = value; } }
 	
 		public string PSCFO { get { return this._PSCFO; } set { this._PSCFO = value; } }

@@ -12,6 +12,21 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaAdresaZiadatelaPO : ValidationSectionBase
     {
+        private string _UlicaPO;
+        private string _PSCPO;
+        private string _StatPO;
+        private string _StatPOItemName;
+        private string _OkresPO;
+        private string _OkresPONonCodeList;
+        private string _OkresPOItemName;
+        private string _ObecPO;
+        private List<SekciaCisloPO> _SekciaCisloPO;
+        private string _ObecPONonCodeList;
+        private string _ObecPOItemName;
+        private string _KrajPO;
+        private string _KrajPONonCodeList;
+        private string _KrajPOItemName;
+
         public string UlicaPO { get { return this._UlicaPO; } set { this._UlicaPO = value; } }
 	
 		public string PSCPO { get { return this._PSCPO; } set { this._PSCPO = value; } }

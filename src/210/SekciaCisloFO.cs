@@ -11,6 +11,11 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+
         public string SupCisloFO { get { return this._SupCisloFO; } set { this._SupCisloFO = value; } }
 	
 		public string lbl_lomka1 { get { return this._lbl_lomka1; } set { this._lbl_lomka1 = value; } }

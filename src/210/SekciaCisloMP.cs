@@ -11,6 +11,11 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaCisloMP : ValidationSectionBase
     {
+        private string _SupCisloMP;
+        private string _lbl_lomkaMP;
+        private string _OrientCisloMP;
+        private string _lbl_CisloMP;
+
         public string SupCisloMP { get { return this._SupCisloMP; } set { this._SupCisloMP = value; } }
 	
 		public string lbl_lomkaMP { get { return this._lbl_lomkaMP; } set { this._lbl_lomkaMP = value; } }

@@ -11,6 +11,11 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaCisloPO : ValidationSectionBase
     {
+        private string _SupCisloPO;
+        private string _lbl_lomka1PO;
+        private string _OrientCisloPO;
+        private string _lbl_CisloPO;
+
         public string SupCisloPO { get { return this._SupCisloPO; } set { this._SupCisloPO = value; } }
 	
 		public string lbl_lomka1PO { get { return this._lbl_lomka1PO; } set { this._lbl_lomka1PO = value; } }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaEmailWebPO : ValidationSectionBase
     {
+        private string _EmailPO;
+        private string _WebPO;
+
         public string EmailPO { get { return this._EmailPO; } set { this._EmailPO = value; } }
 	
 		public string WebPO { get { return this._WebPO; } set { this._WebPO = value; } }

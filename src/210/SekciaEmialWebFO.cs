@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaEmialWebFO : ValidationSectionBase
     {
+        private string _EmailFOp;
+        private string _WebFOp;
+
         public string EmailFOp { get { return this._EmailFOp; } set { this._EmailFOp = value; } }
 	
 		public string WebFOp { get { return this._WebFOp; } set { this._WebFOp = value; } }

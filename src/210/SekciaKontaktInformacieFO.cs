@@ -12,6 +12,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaKontaktInformacieFO : ValidationSectionBase
     {
+        private List<SekciaTelefonFO> _SekciaTelefonFO;
+        private List<SekciaEmialWebFO> _SekciaEmialWebFO;
+
         public List<SekciaTelefonFO> SekciaTelefonFO { get { return this._SekciaTelefonFO; } set { this._SekciaTelefonFO = value; } }
 	
 		public List<SekciaEmialWebFO> SekciaEmialWebFO { get { return this._SekciaEmialWebFO; } set { this._SekciaEmialWebFO = value; } }

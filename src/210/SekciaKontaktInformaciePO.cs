@@ -12,6 +12,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaKontaktInformaciePO : ValidationSectionBase
     {
+        private List<SekciaTelefonPO> _SekciaTelefonPO;
+        private List<SekciaEmailWebPO> _SekciaEmailWebPO;
+
         public List<SekciaTelefonPO> SekciaTelefonPO { get { return this._SekciaTelefonPO; } set { this._SekciaTelefonPO = value; } }
 	
 		public List<SekciaEmailWebPO> SekciaEmailWebPO { get { return this._SekciaEmailWebPO; } set { this._SekciaEmailWebPO = value; } }

@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaMenoFO : ValidationSectionBase
     {
+        private string _MenoFO;
+
         public string MenoFO { get { return this._MenoFO; } set { this._MenoFO = value; } }
     }
 }

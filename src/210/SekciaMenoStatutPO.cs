@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaMenoStatutPO : ValidationSectionBase
     {
+        private string _MenoStatutPO;
+
         public string MenoStatutPO { get { return this._MenoStatutPO; } set { this._MenoStatutPO = value; } }
     }
 }

@@ -12,6 +12,11 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaMenoStatutaraPO : ValidationSectionBase
     {
+        private List<SekciaMenoStatutPO> _SekciaMenoStatutPO;
+        private List<SekciaTitulPredStatutPO> _SekciaTitulPredStatutPO;
+        private List<SekciaPriezviskoStatutPO> _SekciaPriezviskoStatutPO;
+        private List<SekciaTitulZaStatutPO> _SekciaTitulZaStatutPO;
+
         public List<SekciaMenoStatutPO> SekciaMenoStatutPO { get { return this._SekciaMenoStatutPO; } set { this._SekciaMenoStatutPO = value; } }
 	
 		public List<SekciaTitulPredStatutPO> SekciaTitulPredStatutPO { get { return this._SekciaTitulPredStatutPO; } set { this._SekciaTitulPredStatutPO = value; } }

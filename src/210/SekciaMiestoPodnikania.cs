@@ -12,6 +12,21 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaMiestoPodnikania : ValidationSectionBase
     {
+        private string _UlicaMP;
+        private string _PSCMP;
+        private string _StatMP;
+        private string _StatMPItemName;
+        private string _OkresMP;
+        private string _OkresMPNonCodeList;
+        private string _OkresMPItemName;
+        private string _ObecMP;
+        private List<SekciaCisloMP> _SekciaCisloMP;
+        private string _ObecMPNonCodeList;
+        private string _ObecMPItemName;
+        private string _KrajMP;
+        private string _KrajMPNonCodeList;
+        private string _KrajMPItemName;
+
         public string UlicaMP { get { return this._UlicaMP; } set { this._UlicaMP = value; } }
 	
 		public string PSCMP { get { return this._PSCMP; } set { this._PSCMP = value; } }

@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaOdovodnenie : ValidationSectionBase
     {
+        private string _TechnickeOdovodnenie;
+
         public string TechnickeOdovodnenie { get { return this._TechnickeOdovodnenie; } set { this._TechnickeOdovodnenie = value; } }
     }
 }

@@ -12,6 +12,15 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaPomocna : ValidationSectionBase
     {
+        private string _MiestoNarodeniaFO;
+        private List<SekciaPriezviskoFO> _SekciaPriezviskoFO;
+        private List<SekciaTitulZaFO> _SekciaTitulZaFO;
+        private string _MiestoNarodeniaFONonCodeList;
+        private string _MiestoNarodeniaFOItemName;
+        private string _DatumNarodeniaFO;
+        private List<SekciaMenoFO> _SekciaMenoFO;
+        private List<SekciaTitulPredFO> _SekciaTitulPredFO;
+
         public string MiestoNarodeniaFO { get { return this._MiestoNarodeniaFO; } set { this._MiestoNarodeniaFO = value; } }
 	
 		public List<SekciaPriezviskoFO> SekciaPriezviskoFO { get { return this._SekciaPriezviskoFO; } set { this._SekciaPriezviskoFO = value; } }

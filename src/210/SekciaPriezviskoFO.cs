@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaPriezviskoFO : ValidationSectionBase
     {
+        private string _PriezviskoFO;
+
         public string PriezviskoFO { get { return this._PriezviskoFO; } set { this._PriezviskoFO = value; } }
     }
 }

@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaPriezviskoStatutPO : ValidationSectionBase
     {
+        private string _PriezviskoStatutPO;
+
         public string PriezviskoStatutPO { get { return this._PriezviskoStatutPO; } set { this._PriezviskoStatutPO = value; } }
     }
 }

@@ -11,6 +11,10 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTelefonFO : ValidationSectionBase
     {
+        private string _TypTelefonuFO;
+        private string _TypTelefonuFOItemName;
+        private string _CisloTelFO;
+
         public string TypTelefonuFO { get { return this._TypTelefonuFO; } set { this._TypTelefonuFO = value; } }
 	
 		public string TypTelefonuFOItemName { get { return this._TypTelefonuFOItemName; } set { this._TypTelefonuFOItemName = value; } }

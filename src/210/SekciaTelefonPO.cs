@@ -11,6 +11,10 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTelefonPO : ValidationSectionBase
     {
+        private string _TypTelefonuPO;
+        private string _TypTelefonuPOItemName;
+        private string _CisloTelPO;
+
         public string TypTelefonuPO { get { return this._TypTelefonuPO; } set { this._TypTelefonuPO = value; } }
 	
 		public string TypTelefonuPOItemName { get { return this._TypTelefonuPOItemName; } set { this._TypTelefonuPOItemName = value; } }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTitulPredFO : ValidationSectionBase
     {
+        private string _titulPredFO;
+        private string _titulPredFOItemName;
+
         public string titulPredFO { get { return this._titulPredFO; } set { this._titulPredFO = value; } }
 	
 		public string titulPredFOItemName { get { return this._titulPredFOItemName; } set { this._titulPredFOItemName = value; } }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTitulPredStatutPO : ValidationSectionBase
     {
+        private string _titulPredStatutPO;
+        private string _titulPredStatutPOItemName;
+
         public string titulPredStatutPO { get { return this._titulPredStatutPO; } set { this._titulPredStatutPO = value; } }
 	
 		public string titulPredStatutPOItemName { get { return this._titulPredStatutPOItemName; } set { this._titulPredStatutPOItemName = value; } }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTitulZaFO : ValidationSectionBase
     {
+        private string _titulZaFO;
+        private string _titulZaFOItemName;
+
         public string titulZaFO { get { return this._titulZaFO; } set { this._titulZaFO = value; } }
 	
 		public string titulZaFOItemName { get { return this._titulZaFOItemName; } set { this._titulZaFOItemName = value; } }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaTitulZaStatutPO : ValidationSectionBase
     {
+        private string _titulZaStatutPO;
+        private string _titulZaStatutPOItemName;
+
         public string titulZaStatutPO { get { return this._titulZaStatutPO; } set { this._titulZaStatutPO = value; } }
 	
 		public string titulZaStatutPOItemName { get { return this._titulZaStatutPOItemName; } set { this._titulZaStatutPOItemName = value; } }

@@ -12,6 +12,10 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaUdajeFO : ValidationSectionBase
     {
+        private string _ICO;
+        private List<SekciaPomocna> _SekciaPomocna;
+        private string _ObchodneMeno;
+
         public string ICO { get { return this._ICO; } set { this._ICO = value; } }
 	
 		public List<SekciaPomocna> SekciaPomocna { get { return this._SekciaPomocna; } set { this._SekciaPomocna = value; } }

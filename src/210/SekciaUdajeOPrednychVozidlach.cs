@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaUdajeOPrednychVozidlach : ValidationSectionBase
     {
+        private string _PocetPredanychVozidiel;
+
         public string PocetPredanychVozidiel { get { return this._PocetPredanychVozidiel; } set { this._PocetPredanychVozidiel = value; } }
     }
 }

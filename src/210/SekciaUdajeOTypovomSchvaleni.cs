@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaUdajeOTypovomSchvaleni : ValidationSectionBase
     {
+        private string _CisloSchvalenia;
+        private string _DatumSchvalenia;
+
         public string CisloSchvalenia { get { return this._CisloSchvalenia; } set { this._CisloSchvalenia = value; } }
 	
 		public string DatumSchvalenia { get { return this._DatumSchvalenia; } set { this._DatumSchvalenia = value; } }

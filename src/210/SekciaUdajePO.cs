@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaUdajePO : ValidationSectionBase
     {
+        private string _ObchodnyNazovPO;
+        private string _ICOPO;
+
         public string ObchodnyNazovPO { get { return this._ObchodnyNazovPO; } set { this._ObchodnyNazovPO = value; } }
 	
 		public string ICOPO { get { return this._ICOPO; } set { this._ICOPO = value; } }

@@ -12,6 +12,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaUdajeVozidlo : ValidationSectionBase
     {
+        private List<SekciaZnackaTyp> _SekciaZnackaTyp;
+
         public List<SekciaZnackaTyp> SekciaZnackaTyp { get { return this._SekciaZnackaTyp; } set { this._SekciaZnackaTyp = value; } }
     }
 }

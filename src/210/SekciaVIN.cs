@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaVIN : ValidationSectionBase
     {
+        private string _poleVIN;
+        private string _Platnost;
+
         public string poleVIN { get { return this._poleVIN; } set { this._poleVIN = value; } }
 	
 		public string Platnost { get { return this._Platnost; } set { this._Platnost = value; } }

@@ -12,6 +12,11 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaZiadatelFO : ValidationSectionBase
     {
+        private List<SekciaAdresaZiadatelaFO> _SekciaAdresaZiadatelaFO;
+        private List<SekciaKontaktInformacieFO> _SekciaKontaktInformacieFO;
+        private List<SekciaUdajeFO> _SekciaUdajeFO;
+        private List<SekciaMiestoPodnikania> _SekciaMiestoPodnikania;
+
         public List<SekciaAdresaZiadatelaFO> SekciaAdresaZiadatelaFO { get { return this._SekciaAdresaZiadatelaFO; } set { this._SekciaAdresaZiadatelaFO = value; } }
 	
 		public List<SekciaKontaktInformacieFO> SekciaKontaktInformacieFO { get { return this._SekciaKontaktInformacieFO; } set { this._SekciaKontaktInformacieFO = value; } }

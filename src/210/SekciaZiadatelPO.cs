@@ -12,6 +12,12 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaZiadatelPO : ValidationSectionBase
     {
+        private List<SekciaUdajePO> _SekciaUdajePO;
+        private List<SekciaMenoStatutaraPO> _SekciaMenoStatutaraPO;
+        private List<SekciaAdresaZiadatelaPO> _SekciaAdresaZiadatelaPO;
+        private List<SekciaAdresaZiadatela2PO> _SekciaAdresaZiadatela2PO;
+        private List<SekciaKontaktInformaciePO> _SekciaKontaktInformaciePO;
+
         public List<SekciaUdajePO> SekciaUdajePO { get { return this._SekciaUdajePO; } set { this._SekciaUdajePO = value; } }
 	
 		public List<SekciaMenoStatutaraPO> SekciaMenoStatutaraPO { get { return this._SekciaMenoStatutaraPO; } set { this._SekciaMenoStatutaraPO = value; } }

@@ -11,6 +11,14 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaZnackaTyp : ValidationSectionBase
     {
+        private string _ZnackaVozidla;
+        private string _TypVozidla;
+        private string _ZnackaVozidlaNonCodeList;
+        private string _ZnackaVozidlaItemName;
+        private string _KategoriaVozidla;
+        private string _ObchodnyNazovVozidla;
+        private string _KategoriaVozidlaItemName;
+
         public string ZnackaVozidla { get { return this._ZnackaVozidla; } set { this._ZnackaVozidla = value; } }
 	
 		public string TypVozidla { get { return this._TypVozidla; } set { this._TypVozidla = value; } }

@@ -12,6 +12,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class SekciaZoznamVIN : ValidationSectionBase
     {
+        private string _VINPriloha;
+        private List<SekciaVIN> _SekciaVIN;
+
         public string VINPriloha { get { return this._VINPriloha; } set { this._VINPriloha = value; } }
 	
 		public List<SekciaVIN> SekciaVIN { get { return this._SekciaVIN; } set { this._SekciaVIN = value; } }

@@ -11,6 +11,8 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class Vyhlasenie : ValidationSectionBase
     {
+        private string _chVyhlasenie;
+
         public string chVyhlasenie { get { return this._chVyhlasenie; } set { this._chVyhlasenie = value; } }
     }
 }

@@ -11,6 +11,9 @@ namespace eGO.ValidationTypes.FormVersion.v210
     [HasSelfValidation]
     public partial class sekciaZiadatel : ValidationSectionBase
     {
+        private string _Ziadatel;
+        private string _ZiadatelItemName;
+
         public string Ziadatel { get { return this._Ziadatel; } set { this._Ziadatel = value; } }
 	
 		public string ZiadatelItemName { get { return this._ZiadatelItemName; } set { this._ZiadatelItemName = value; } }
